@@ -8,7 +8,7 @@ namespace CypressEditor.UI
 {
     public class CypressEditor : Button
     {
-        private System.ComponentModel.IContainer components = null;
+        private IContainer components = null;
         
         public CypressEditor()
         {
